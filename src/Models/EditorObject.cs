@@ -25,5 +25,9 @@ namespace Textus.Models
         public string Text { get; set; }
 
         #endregion
+
+        public void Dispose()
+        {
+        }
     }
 }

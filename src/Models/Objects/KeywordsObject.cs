@@ -63,5 +63,9 @@ namespace Textus.Models.Objects
         }
 
         #endregion
+
+        public void Dispose()
+        {
+        }
     }
 }

@@ -22,5 +22,9 @@ namespace Textus.Models.Objects
                 }
             }
         }
+
+        public void Dispose()
+        {
+        }
     }
 }

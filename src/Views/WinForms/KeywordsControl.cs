@@ -40,7 +40,18 @@ namespace Textus.Views.WinForms
             table.PrimaryKey = new[] { keywordColumn };
             // Most frequent words first; ties put keywords ahead, then sort alphabetically.
             table.DefaultView.Sort = "Matches DESC, IsKeyword DESC, Word ASC";
+            // Mono's grid binds again and regenerates its columns when its handle is created, so
+            // the handle is made before the columns are bound and set up below.
+            var gridHandle = dataGrid.Handle;
             dataGrid.DataSource = table;
+
+            // Mono's grid makes a text column for the table's Image column, so an image column
+            // takes its place to show the keyword icon.
+            if (!(dataGrid.Columns[0] is DataGridViewImageColumn))
+            {
+                dataGrid.Columns.RemoveAt(0);
+                dataGrid.Columns.Insert(0, new DataGridViewImageColumn { DataPropertyName = "Icon" });
+            }
 
             for (int i = 0; i < dataColumns.Length; i++)
             {
