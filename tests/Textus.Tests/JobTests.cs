@@ -100,6 +100,7 @@ namespace Textus.Tests
                 Assert.Equal(2, textus.Row("новый год").Cells["Matches"].Value);
                 Assert.Equal(2, textus.Row("яблочн-").Cells["Matches"].Value);
                 Assert.True((bool)textus.Row("новый год").Cells["IsKeyword"].Value);
+                Assert.IsType<DataGridViewImageColumn>(textus.Grid.Columns["Icon"]);
                 Assert.Equal(16, ((Image)textus.Row("яблочн-").Cells["Icon"].Value).Width);
                 Assert.Equal(Color.FromArgb(255, 255, 225).ToArgb(), textus.BackColorOf("новый год"));
                 Assert.Equal(Color.White.ToArgb(), textus.BackColorOf("мчится"));
@@ -121,8 +122,7 @@ namespace Textus.Tests
                 textus.Select("сок");
                 textus.Find<Button>("removeKeywordButton").PerformClick();
                 RunningTextus.Pump();
-                Assert.DoesNotContain("сок", textus.Words);
-                Assert.Equal(4, textus.Words.Length + 1);
+                Assert.Equal(new[] { "новый год", "яблочн-", "варенье" }, textus.Words);
             }
         }
 
