@@ -20,7 +20,7 @@ namespace Textus
             // Embedded quotes become %22 and the whole address is quoted, so a space or quote
             // cannot split it into several arguments.
             string arguments = url == null ? null : "\"" + url.Replace("\"", "%22") + "\"";
-            new Process { StartInfo = { FileName = DefaultBrowser, Arguments = arguments } }.Start();
+            using (var process = new Process { StartInfo = { FileName = DefaultBrowser, Arguments = arguments } }) { process.Start(); }
         }
 
         /// <summary>
@@ -45,8 +45,10 @@ namespace Textus
                     if (!browser.EndsWith("exe"))
                     {
                         // Cuts everything after the last ".exe", so a command like c:\app\b.exe --
-                        // %1 becomes c:\app\b.exe.
-                        browser = browser.Substring(0, browser.LastIndexOf(".exe") + 4);
+                        // %1 becomes c:\app\b.exe; a command with no ".exe" names no program to
+                        // cut out, so it falls to the default below.
+                        int exe = browser.LastIndexOf(".exe");
+                        browser = exe < 0 ? null : browser.Substring(0, exe + 4);
                     }
                 }
                 finally

@@ -11,6 +11,7 @@ namespace Textus.Analysis
         private const int ApproxLargestWord = 20;
         private string text;
         private int pos;
+        private int wordStart;
 
         /// <summary>
         /// Occurs when a character is read
@@ -45,6 +46,9 @@ namespace Textus.Analysis
                 // soft hyphen
                 if (c == (char)173) { pos++; continue; }
                 RaiseReadChar(c);
+                // A word starts at its first character in the text; soft hyphens inside it are
+                // dropped from the word but still stand between its start and its end.
+                if (wordSb.Length == 0) { wordStart = pos; }
                 // Letters and digits build the current word; anything else ends it, so "a,b"
                 // yields two words and an empty run yields none.
                 if (Char.IsLetterOrDigit(c)) { wordSb.Append(c); }
@@ -118,6 +122,17 @@ namespace Textus.Analysis
         public int CurrentPosition
         {
             get { return pos; }
+        }
+
+        /// <summary>
+        /// Gets the index in the text of the first character of the word being read.
+        /// </summary>
+        /// <value>
+        /// The word's start position.
+        /// </value>
+        public int WordStartPosition
+        {
+            get { return wordStart; }
         }
     }
 }

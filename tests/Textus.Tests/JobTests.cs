@@ -145,6 +145,11 @@ namespace Textus.Tests
                 Assert.Equal(Color.Black, textus.ColorAt(Text.IndexOf("сок")));
                 textus.Find<CheckBox>("keywordsVisibleCheckBox").Checked = true;
                 Assert.Equal(Color.Blue, textus.ColorAt(Text.IndexOf("сок")));
+
+                // A soft hyphen inside a word is left out of the word but not out of the text.
+                textus.Type("пе\u00adрец и мёд");
+                textus.Select("перец");
+                Assert.Equal(Color.Blue, textus.ColorAt(0));
             }
         }
 

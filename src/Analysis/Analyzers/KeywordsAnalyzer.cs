@@ -132,7 +132,7 @@ namespace Textus.Analysis.Analyzers
         {
             // Uses the reader's position while the word is being raised; calling this later would
             // give the wrong start.
-            AddToInnerList(customMatches, pattern, new WordPosition { Position = reader.CurrentPosition - word.Length, Length = word.Length});
+            AddToInnerList(customMatches, pattern, new WordPosition { Position = reader.WordStartPosition, Length = reader.CurrentPosition - reader.WordStartPosition});
         }
 
         /// <summary>
@@ -250,7 +250,7 @@ namespace Textus.Analysis.Analyzers
                 {
                     // The start is recorded only when the first part matches; later parts leave it
                     // as set.
-                    if (Current == First) { StartPosition = reader.CurrentPosition - word.Length; }
+                    if (Current == First) { StartPosition = reader.WordStartPosition; }
                     
                     if (Current == Last) // end of chain reached; chain match has occurred
                     {

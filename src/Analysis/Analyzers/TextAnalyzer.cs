@@ -40,10 +40,10 @@ namespace Textus.Analysis.Analyzers
 
         protected override void HandleWord(string word, bool matchesFilters)
         {
-            int len = word.Length;
-            // Words are raised with the reader one past their last character, so subtracting the
-            // length gives the start index: "cat" ending before index 7 starts at 4.
-            int pos = reader.CurrentPosition - len;
+            // Words are raised with the reader one past their last character; the span from the
+            // word's start covers any soft hyphens that the word itself leaves out.
+            int pos = reader.WordStartPosition;
+            int len = reader.CurrentPosition - pos;
             if (matchesFilters) { AddMatch(word, pos); }
             else { ignoredMatches.Add(new WordPosition { Position = pos, Length = len }); }
         }

@@ -188,8 +188,8 @@ namespace Textus.Views.WinForms
                 int firstRowIndex = FindGridRow(firstRow).Index;
                 // The offset is the row's distance from the top of the visible area. Example: 10
                 // rows shown from index 40 with the selected row at 45 gives offset 5; a row
-                // outside 40..50 gets 10 / 2 = 5 and lands mid-view.
-                if (firstRowIndex < firstDisplayedRowIndex || firstRowIndex > lastDisplayedRowIndex)
+                // outside 40..49 gets 10 / 2 = 5 and lands mid-view.
+                if (firstRowIndex < firstDisplayedRowIndex || firstRowIndex >= lastDisplayedRowIndex)
                     // ячейка была не видна, держим ее по центру видимой области
                     savedFirstRowOffset = displayedRowCount / 2;
                 else // ячейка была видна, держим ее в той же самой позиции относительно верха
