@@ -79,7 +79,7 @@ namespace Textus.Analysis.Analyzers
                 if (IsIndirectMatch(word, pattern))
                 {
                     IncrementValues(pattern, matchesFilters);
-                    AddIndirectWordCustomMatch(pattern, word);
+                    AddIndirectWordCustomMatch(pattern);
                 }
             }
 
@@ -128,7 +128,7 @@ namespace Textus.Analysis.Analyzers
         /// <summary>
         /// Adds a word that matches an indirect filter or a chain, so that it can be highlighted
         /// </summary>
-        private void AddIndirectWordCustomMatch(string pattern, string word)
+        private void AddIndirectWordCustomMatch(string pattern)
         {
             // Uses the reader's position while the word is being raised; calling this later would
             // give the wrong start.
