@@ -44,7 +44,7 @@ namespace Textus.Analysis
             {
                 char c = text[pos];
                 // soft hyphen
-                if (c == (char)173) { pos++; continue; }
+                if (c == '\u00AD') { pos++; continue; }
                 RaiseReadChar(c);
                 // A word starts at its first character in the text; soft hyphens inside it are
                 // dropped from the word but still stand between its start and its end.
