@@ -120,7 +120,7 @@ namespace Textus.Analysis.Analyzers
             {
                 // Every read builds a new result but shares the same match collections, so later
                 // analysis on this instance changes earlier results.
-                var result = new AnalysisResult
+                return new AnalysisResult
                 {
                     CharCountSkipSpaces = charAnalyzer.FilteredResult,
                     CharCountWithSpaces = charAnalyzer.Result,
@@ -138,7 +138,6 @@ namespace Textus.Analysis.Analyzers
                         IgnoredCharMatches = ignoredCharMatches
                     }
                 };
-                return result;
             }
         }
 
