@@ -73,7 +73,7 @@ namespace Textus.Controllers
         wordData.MatchCount = word.Value;
         wordData.MatchPercentage = wordCount == 0
           ? 0.0M
-          : ((decimal)word.Value / wordCount) * numberOfWords;
+          : (word.Value / wordCount) * numberOfWords;
         View.AddItem(word.Key, wordData);
       }
 
