@@ -121,7 +121,7 @@ namespace Textus.Views.WinForms {
 					// The Top shift uses the 30 px height on both paths (15 px), so toggling back
 					// and forth returns the bar to its starting Top.
 					this.optionsPanel.Top -= this.optionsPanel.Height / 2;
-					this.marginPanel.Padding = new Padding(20, 45, CollapsedOptionsHeight, 20);
+					this.marginPanel.Padding = new Padding(20, 45, 10, 20);
 					foreach (Control c in this.optionsPanel.Controls) {
 						c.Visible = true;
 					}
@@ -129,7 +129,7 @@ namespace Textus.Views.WinForms {
 					foreach (Control c in this.optionsPanel.Controls) {
 						c.Visible = false;
 					}
-					this.marginPanel.Padding = new Padding(20, 30, CollapsedOptionsHeight, 20);
+					this.marginPanel.Padding = new Padding(20, 30, 10, 20);
 					// Shift before shrinking, while Height is still 30.
 					this.optionsPanel.Top += this.optionsPanel.Height / 2;
 					this.optionsPanel.Height = CollapsedOptionsHeight;
