@@ -10,9 +10,9 @@ using Xunit;
 namespace Textus.Tests
 {
     /// <summary>
-    /// One test a job, each through the program as it starts.
+    /// One test per feature, each through the program as it starts.
     /// </summary>
-    public class JobTests
+    public class ProgramTests
     {
         const string Text = "Новый год к нам мчится, новый год. Яблочный сок и яблочное варенье 2024.";
 
